@@ -123,7 +123,7 @@ public class SiteTests
 	[Fact]
 	public void ComboBoxStoreFindsANameInTheBrowser()
 	{
-		const string page = "../../../../002_SylemexToolkitExamples/ComboBoxTest.html";
+		const string page = "../../../../Sylemex.Toolkit.Examples/ComboBoxTest.html";
 		File.WriteAllText(page, "<iframe src=\"DataTests.aspx\" onload=\"var w = this.contentWindow; (function find() { w.ComboBox1.store ? w.ComboBox1.store.query({ name: 'B*' }).forEach(function (item) { document.title = item.name; }) : setTimeout(find, 100); })();\"></iframe>");
 		var dom = Chromium("ComboBoxTest.html");
 		File.Delete(page);
