@@ -29,9 +29,7 @@ namespace Sylemex.Toolkit.Examples {
 		/// Handler for the standard ASP.NET button; it takes plain EventArgs.
 		/// </summary>
 		protected void Button1_Click(object sender, EventArgs e) {
-			Dialog dialog;
-
-			dialog = new Dialog {
+			var dialog = new Dialog {
 				Width = Unit.Pixel(500),
 				Height = Unit.Pixel(500),
 				Title = "Code Behind Dialog"
@@ -47,9 +45,7 @@ namespace Sylemex.Toolkit.Examples {
 		/// EventArgs.
 		/// </summary>
 		protected void Button2_Click(object sender, ZenEventArgs e) {
-			Dialog dialog;
-
-			dialog = new Dialog {
+			var dialog = new Dialog {
 				Width = Unit.Pixel(500),
 				Height = Unit.Pixel(500),
 				Title = "Code Behind Dialog"

@@ -24,8 +24,6 @@ namespace Sylemex.Toolkit.Examples
 
 		protected void Page_Load(object sender, EventArgs e)
 		{
-			// Every request to this page, postbacks included, is held for 2000 ms, which is 2
-			// seconds.
 			System.Threading.Thread.Sleep(2000); //Simulate slow loading data
 		}
 	}
